@@ -987,13 +987,13 @@ WriteAttributeValue("", 21577, Model.srsClassTinStatus, 21577, 10, false);
 #line default
 #line hidden
             EndWriteAttribute();
-            BeginWriteAttribute("value", ">\r\n                                        ", 21588, "\"", 21635, 1);
+            WriteLiteral(">\r\n                                        ");
 #line 276 "Views/Products/Unbound.cshtml"
-WriteAttributeValue("", 21628, Model.srsIndvTin, 21628, 7, false);
+// The TIN text is the paragraph's content, HTML-encoded like the paragraphs beside it.
+Write(Model.srsIndvTin);
 
 #line default
 #line hidden
-            EndWriteAttribute();
             BeginContext(21636, 38, true);
             WriteLiteral("\r\n                                    </p>\r\n");
             EndContext();
@@ -1159,7 +1159,8 @@ WriteAttributeValue("", 30158, Model.srsClassDisRegEntityStatus, 30158, 9, false
             EndContext();
             BeginContext(31667, 49, false);
 #line 341 "Views/Products/Unbound.cshtml"
-                   Write(Html.RadioButtonFor(item => item.DisRegEntity, null));
+                   // The radio's value true marks the entity as disregarded.
+                   Write(Html.RadioButtonFor(item => item.DisRegEntity, true));
 
 #line default
 #line hidden
@@ -1961,14 +1962,13 @@ WriteAttributeValue("", 46472, subroundry.CatChosen, 46472, 19, false);
             BeginContext(46549, 123, false);
 #line 542 "Views/Products/Unbound.cshtml"
                                      // The field name comes from the expression, so the selection
-                                     // posts as ListAdHeadingList[CatChosen]. Every dropdown takes
-                                     // its options from the first ListAdHeadings row with Rownum
-                                     // 5, whatever heading it sits under. If no such row exists,
-                                     // FirstOrDefault returns null and reading ListContent throws.
+                                     // posts as ListAdHeadingList[CatChosen]. Each dropdown takes
+                                     // its options from the first ListAdHeadings row of its own
+                                     // heading (the row's Rownum), whose ListContent must be set.
                                      // Each ListContent item must expose CatValue and CatLabel,
                                      // which SelectList reads by name.
                                      Write(Html.DropDownListFor(a => Model.ListAdHeadingList[subroundry.CatChosen],
-                                        new SelectList(Model.ListAdHeadings.FirstOrDefault(a => a.Rownum == 5).ListContent, "CatValue", "CatLabel")));
+                                        new SelectList(Model.ListAdHeadings.FirstOrDefault(a => a.Rownum == subroundry.Rownum).ListContent, "CatValue", "CatLabel")));
 
 #line default
 #line hidden
@@ -2034,7 +2034,7 @@ WriteAttributeValue("", 47240, subroundry.CatChosen, 47240, 32, false);
 #line hidden
             EndContext();
             BeginContext(47994, 105, true);
-            WriteLiteral("\r\n                                            </span>\r\n                                            <span");
+            WriteLiteral("\r\n                                            </span>\r\n                                            <span class=");
             EndContext();
             BeginWriteAttribute("class", "\"", 48099, "\"", 48169, 2);
 #line 562 "Views/Products/Unbound.cshtml"
