@@ -458,7 +458,7 @@ WriteAttributeValue("", 6311, Model.Stocks.StockVisible, 6311, 22, false);
 #line hidden
             EndContext();
             BeginContext(9115, 101, true);
-            WriteLiteral("\" My_DdlCat=\"DdlCategory\"\r\n                    onclick=\"SelectList(\'Category\', this.value)\"");
+            WriteLiteral("\" My_DdlCat=\"DdlCategory\"\r\n                    onclick=\"SelectList(\'Category\', this.getAttribute(\'value\'))\"");
             EndContext();
             BeginWriteAttribute("value", "\r\n                    value=\"", 9216, "\"", 9292, 1);
 #line 85 "Views/Products/Unbound.cshtml"
