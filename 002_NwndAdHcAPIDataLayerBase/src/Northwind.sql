@@ -1,4 +1,14 @@
--- Northwind's [dbo].[Products] table with a few sample rows.
+-- Northwind's [dbo].[Suppliers] (the columns that adding and editing a supplier need) and
+-- [dbo].[Products] tables, with a few sample rows.
+CREATE TABLE [dbo].[Suppliers] (
+  [SupplierID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+  [CompanyName] nvarchar(40) NOT NULL
+);
+
+INSERT INTO [dbo].[Suppliers] ([CompanyName]) VALUES
+  ('Exotic Liquids'),
+  ('New Orleans Cajun Delights');
+
 CREATE TABLE [dbo].[Products] (
   [ProductID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
   [ProductName] nvarchar(40) NOT NULL,

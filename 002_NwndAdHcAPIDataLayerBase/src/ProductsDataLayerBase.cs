@@ -6,18 +6,13 @@ namespace NwndAdHcAPI.DataLayer.Base {
   /// <summary>
   /// Data access for table [dbo].[Products]: runs the statements that ProductsSql builds.
   /// </summary>
-  public class ProductsDataLayerBase {
-    #region Fields
-    private readonly string connectionString;
-    #endregion
-
+  public class ProductsDataLayerBase : DataLayerBase {
     #region Constructors
     /// <summary>
     /// Creates the data layer for the database that the connection string names.
     /// </summary>
     /// <param name="connectionString">SQL Server connection string</param>
-    public ProductsDataLayerBase(string connectionString) {
-      this.connectionString = connectionString;
+    public ProductsDataLayerBase(string connectionString) : base(connectionString) {
     }
     #endregion
 
@@ -233,50 +228,6 @@ namespace NwndAdHcAPI.DataLayer.Base {
     private static T? ReadNullable<T>(SqlDataReader reader, string column, Func<int, T> get) where T : struct {
       int ordinal = reader.GetOrdinal(column);
       return (reader.IsDBNull(ordinal) ? null : get(ordinal));
-    }
-
-    /// <summary>
-    /// Opens a connection and makes the command, with every parameter added (DBNull for null)
-    /// </summary>
-    private SqlCommand CreateCommand(SqlConnection connection, string commandText, (string Name, object Value)[] parameters) {
-      connection.Open();
-      SqlCommand command = new SqlCommand(commandText, connection);
-      foreach ((string name, object value) in parameters) {
-        command.Parameters.AddWithValue(name, value ?? DBNull.Value);
-      }
-      return (command);
-    }
-
-    /// <summary>
-    /// Runs a select statement and maps each row
-    /// </summary>
-    private List<T> Read<T>(string commandText, Func<SqlDataReader, T> map, params (string, object)[] parameters) {
-      using SqlConnection connection = new SqlConnection(connectionString);
-      using SqlCommand command = CreateCommand(connection, commandText, parameters);
-      using SqlDataReader reader = command.ExecuteReader();
-      List<T> rows = new List<T>();
-      while (reader.Read()) {
-        rows.Add(map(reader));
-      }
-      return (rows);
-    }
-
-    /// <summary>
-    /// Runs a statement that answers one value
-    /// </summary>
-    private object ExecuteScalar(string commandText, params (string, object)[] parameters) {
-      using SqlConnection connection = new SqlConnection(connectionString);
-      using SqlCommand command = CreateCommand(connection, commandText, parameters);
-      return (command.ExecuteScalar());
-    }
-
-    /// <summary>
-    /// Runs a statement and answers the rows affected
-    /// </summary>
-    private int ExecuteNonQuery(string commandText, params (string, object)[] parameters) {
-      using SqlConnection connection = new SqlConnection(connectionString);
-      using SqlCommand command = CreateCommand(connection, commandText, parameters);
-      return (command.ExecuteNonQuery());
     }
     #endregion
   }

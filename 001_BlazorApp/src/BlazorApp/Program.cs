@@ -1,8 +1,12 @@
+using NwndAdHcAPI.DataLayer.Base;
+
 [assembly: Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItem(typeof(AspNetCore.Views_Products_Unbound), "mvc.1.0.view", "/Views/Products/Unbound.cshtml")]
 
 var builder = WebApplication.CreateBuilder(args);
 
 builder.Services.AddControllersWithViews();
+builder.Services.AddScoped(services => new ProductsDataLayerBase(Northwind(services)));
+builder.Services.AddScoped(services => new SuppliersDataLayerBase(Northwind(services)));
 
 var app = builder.Build();
 
@@ -13,3 +17,6 @@ app.MapControllerRoute(
     pattern: "{controller}/{action}/{id?}");
 
 app.Run();
+
+static string Northwind(IServiceProvider services) =>
+    services.GetRequiredService<IConfiguration>().GetConnectionString("Northwind");
