@@ -3,6 +3,7 @@ using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace Tests
 {
@@ -23,13 +24,12 @@ namespace Tests
         {
             string root = Directory.CreateTempSubdirectory().FullName;
             Directory.CreateDirectory(Path.Combine(root, "App_Data"));
-            JsonNode data = JsonNode.Parse(File.ReadAllText(Path.Combine(AppRoot, "App_Data", "Unbound.json")));
+            string appRoot = factory.Services.GetRequiredService<IWebHostEnvironment>().ContentRootPath;
+            JsonNode data = JsonNode.Parse(File.ReadAllText(Path.Combine(appRoot, "App_Data", "Unbound.json")));
             edit(data);
             File.WriteAllText(Path.Combine(root, "App_Data", "Unbound.json"), data.ToJsonString());
             return factory.WithWebHostBuilder(builder => builder.UseContentRoot(root));
         }
-
-        internal static string AppRoot => Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "..", "..", "..", "..", "001_BlazorApp", "src", "BlazorApp"));
 
         [Fact]
         public async Task UnboundShowsTheDataFile()
