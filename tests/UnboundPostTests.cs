@@ -31,6 +31,7 @@ namespace Tests
             {
                 ["Comments"] = "Call the client first",
                 ["Stocks.StockId"] = "13",
+                ["DisRegEntity"] = "True",
                 ["SelDdlCategory"] = "15~Institutional",
                 ["ExpDate"] = "01/31/2028",
             });
@@ -39,6 +40,7 @@ namespace Tests
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             Assert.Contains("value=\"Call the client first\"", page);
             Assert.Matches("<input checked=\"checked\"[^>]*name=\"Stocks.StockId\"[^>]*value=\"13\"", page);
+            Assert.Matches("<input checked=\"checked\"[^>]*name=\"DisRegEntity\" type=\"radio\" value=\"True\"", page);
             Assert.Contains("id=\"UbTaxLineChoices\"", page);
             Assert.Contains("name=\"CatChosen\" value=\"15~Institutional\"", page);
             Assert.Contains("value=\"01/31/2028\"", page);
