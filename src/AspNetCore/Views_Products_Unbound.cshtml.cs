@@ -1818,7 +1818,7 @@ WriteAttributeValue(" ", 44129, Model.AdHeadingHelps[i], 44130, 53, false);
 #line default
 #line hidden
 #line 515 "Views/Products/Unbound.cshtml"
-                    foreach (var subroundry in Model.ListAdHeadings)
+                    foreach (var subRow in Model.ListAdHeadings)
                     {
 
 #line default
@@ -1827,7 +1827,7 @@ WriteAttributeValue(" ", 44129, Model.AdHeadingHelps[i], 44130, 53, false);
                        
                             // Only level-1 rows whose Rownum matches the heading are rendered. All
                             // other rows of ListAdHeadings are skipped for this heading.
-                            if ((subroundry.Rownum == heading.Rownum) && (subroundry.Rowlevel == 1))
+                            if ((subRow.Rownum == heading.Rownum) && (subRow.Rowlevel == 1))
                             {
                                 // The first AdHeadingRowNum[i] matching rows get the full layout
                                 // with the dropdown. Any later matching rows get the shorter
@@ -1846,10 +1846,10 @@ WriteAttributeValue(" ", 44129, Model.AdHeadingHelps[i], 44130, 53, false);
 #line 521 "Views/Products/Unbound.cshtml"
 // The sub-row id is "HdgRow-" + Rownum + "-" + Componentpos. For example, Rownum 3 and
 // Componentpos 2 give "HdgRow-3-2".
-WriteAttributeValue("", 44696, subroundry.Rownum, 44696, 16, false);
+WriteAttributeValue("", 44696, subRow.Rownum, 44696, 16, false);
             WriteAttributeValue("", 44712, "-", 44712, 1, true);
 #line 521 "Views/Products/Unbound.cshtml"
-WriteAttributeValue("", 44713, subroundry.Componentpos, 44713, 35, false);
+WriteAttributeValue("", 44713, subRow.Componentpos, 44713, 35, false);
             EndWriteAttribute();
             BeginContext(44749, 95, true);
             WriteLiteral(" onclick=\"srsClick(5-0)\">\r\n                                            <input type=\"hidden\"");
@@ -1858,10 +1858,10 @@ WriteAttributeValue("", 44713, subroundry.Componentpos, 44713, 35, false);
 #line 522 "Views/Products/Unbound.cshtml"
 // The hidden field pairs the row's value and chosen category with "~", posted under the name
 // "srsIndivCat". For example, CatValue "7" and CatChosen "2" give "7~2".
-WriteAttributeValue("", 44852, subroundry.CatValue, 44852, 17, false);
+WriteAttributeValue("", 44852, subRow.CatValue, 44852, 17, false);
 WriteAttributeValue("", 44869, "~", 44869, 1, true);
 #line 522 "Views/Products/Unbound.cshtml"
-WriteAttributeValue("", 44870, subroundry.CatChosen, 44870, 32, false);
+WriteAttributeValue("", 44870, subRow.CatChosen, 44870, 32, false);
             EndWriteAttribute();
             BeginContext(44904, 258, true);
             WriteLiteral(" name=\"srsIndivCat\" />\r\n                                            <input type=\"hidden\" name=\"srsCatClass\" />\r\n");
@@ -1889,7 +1889,7 @@ WriteAttributeValue("", 44870, subroundry.CatChosen, 44870, 32, false);
 #line 530 "Views/Products/Unbound.cshtml"
                                            // NameTreaty is an index into NameTreatyText and must
                                            // be within its range.
-                                           Write(Model.NameTreatyText[subroundry.NameTreaty]);
+                                           Write(Model.NameTreatyText[subRow.NameTreaty]);
 
 #line default
 #line hidden
@@ -1901,7 +1901,7 @@ WriteAttributeValue("", 44870, subroundry.CatChosen, 44870, 32, false);
 #line 533 "Views/Products/Unbound.cshtml"
 WriteAttributeValue("", 45688, "orShim", 45688, 6, true);
 #line 533 "Views/Products/Unbound.cshtml"
-WriteAttributeValue(" ", 45694, subroundry.AdHeadingHelp, 45695, 55, false);
+WriteAttributeValue(" ", 45694, subRow.AdHeadingHelp, 45695, 55, false);
 
 #line default
 #line hidden
@@ -1914,7 +1914,7 @@ WriteAttributeValue(" ", 45694, subroundry.AdHeadingHelp, 45695, 55, false);
             WriteAttributeValue("", 45888, "XWhatsThis(\'SrsListWhatsThis-", 45888, 29, true);
 #line 535 "Views/Products/Unbound.cshtml"
 // The help key is "SrsListWhatsThis-" followed by the row's AdHelpOne.
-WriteAttributeValue("", 45917, subroundry.AdHelpOne, 45917, 19, false);
+WriteAttributeValue("", 45917, subRow.AdHelpOne, 45917, 19, false);
             WriteAttributeValue("", 45936, "\')", 45936, 2, true);
             EndWriteAttribute();
             BeginContext(45938, 29, true);
@@ -1927,7 +1927,7 @@ WriteAttributeValue("", 45917, subroundry.AdHelpOne, 45917, 19, false);
 #line 537 "Views/Products/Unbound.cshtml"
                                                // AdHeadingLabel indexes the row's own
                                                // AdHeadingLabelText list.
-                                               Write(subroundry.AdHeadingLabelText[subroundry.AdHeadingLabel]);
+                                               Write(subRow.AdHeadingLabelText[subRow.AdHeadingLabel]);
 
 #line default
 #line hidden
@@ -1941,7 +1941,7 @@ WriteAttributeValue("", 45917, subroundry.AdHelpOne, 45917, 19, false);
             BeginWriteAttribute("style", " style=\"", 46316, "\"", 46397, 3);
             WriteAttributeValue("", 46324, "display:", 46324, 8, true);
 #line 539 "Views/Products/Unbound.cshtml"
-WriteAttributeValue(" ", 46332, Model.srsListVisible[subroundry.CatChosen], 46333, 32, false);
+WriteAttributeValue(" ", 46332, Model.srsListVisible[subRow.CatChosen], 46333, 32, false);
             WriteAttributeValue(" ", 46365, "block;", 46366, 7, true);
             WriteAttributeValue("", 46372, "   font-weight:bold;", 46372, 22, true);
             WriteAttributeValue("", 46394, ";", 46394, 1, true);
@@ -1953,7 +1953,7 @@ WriteAttributeValue(" ", 46332, Model.srsListVisible[subroundry.CatChosen], 4633
             BeginWriteAttribute("id", " id=\"", 46460, "\"", 46522, 3);
             WriteAttributeValue("", 46465, "srsList", 46465, 7, true);
 #line 541 "Views/Products/Unbound.cshtml"
-WriteAttributeValue("", 46472, subroundry.CatChosen, 46472, 19, false);
+WriteAttributeValue("", 46472, subRow.CatChosen, 46472, 19, false);
             WriteAttributeValue("", 46491, " ddlSearch", 46492, 11, true);
             EndWriteAttribute();
             BeginContext(46523, 25, true);
@@ -1967,8 +1967,8 @@ WriteAttributeValue("", 46472, subroundry.CatChosen, 46472, 19, false);
                                      // heading (the row's Rownum), whose ListContent must be set.
                                      // Each ListContent item must expose CatValue and CatLabel,
                                      // which SelectList reads by name.
-                                     Write(Html.DropDownListFor(a => Model.ListAdHeadingList[subroundry.CatChosen],
-                                        new SelectList(Model.ListAdHeadings.FirstOrDefault(a => a.Rownum == subroundry.Rownum).ListContent, "CatValue", "CatLabel")));
+                                     Write(Html.DropDownListFor(a => Model.ListAdHeadingList[subRow.CatChosen],
+                                        new SelectList(Model.ListAdHeadings.FirstOrDefault(a => a.Rownum == subRow.Rownum).ListContent, "CatValue", "CatLabel")));
 
 #line default
 #line hidden
@@ -1991,20 +1991,20 @@ WriteAttributeValue("", 46472, subroundry.CatChosen, 46472, 19, false);
             BeginWriteAttribute("id", " id=\"", 47053, "\"", 47118, 3);
             WriteAttributeValue("", 47059, "HdgRow-", 47059, 7, true);
 #line 552 "Views/Products/Unbound.cshtml"
-WriteAttributeValue("", 47066, subroundry.Rownum, 47066, 16, false);
+WriteAttributeValue("", 47066, subRow.Rownum, 47066, 16, false);
             WriteAttributeValue("", 47082, "-", 47082, 1, true);
 #line 552 "Views/Products/Unbound.cshtml"
-WriteAttributeValue("", 47083, subroundry.Componentpos, 47083, 35, false);
+WriteAttributeValue("", 47083, subRow.Componentpos, 47083, 35, false);
             EndWriteAttribute();
             BeginContext(47119, 95, true);
             WriteLiteral(">\r\n                                            <input type=\"hidden\"");
             EndContext();
             BeginWriteAttribute("value", " value=\"", 47214, "\"", 47273, 3);
 #line 553 "Views/Products/Unbound.cshtml"
-WriteAttributeValue("", 47222, subroundry.CatValue, 47222, 17, false);
+WriteAttributeValue("", 47222, subRow.CatValue, 47222, 17, false);
 WriteAttributeValue("", 47239, "~", 47239, 1, true);
 #line 553 "Views/Products/Unbound.cshtml"
-WriteAttributeValue("", 47240, subroundry.CatChosen, 47240, 32, false);
+WriteAttributeValue("", 47240, subRow.CatChosen, 47240, 32, false);
             EndWriteAttribute();
             BeginContext(47274, 258, true);
             WriteLiteral(" name=\"srsIndivCat\" />\r\n                                            <input type=\"hidden\" name=\"srsCatClass\" />\r\n");
@@ -2028,7 +2028,7 @@ WriteAttributeValue("", 47240, subroundry.CatChosen, 47240, 32, false);
             EndContext();
             BeginContext(47951, 43, false);
 #line 560 "Views/Products/Unbound.cshtml"
-                                           Write(Model.NameTreatyText[subroundry.NameTreaty]);
+                                           Write(Model.NameTreatyText[subRow.NameTreaty]);
 
 #line default
 #line hidden
@@ -2040,7 +2040,7 @@ WriteAttributeValue("", 47240, subroundry.CatChosen, 47240, 32, false);
 #line 562 "Views/Products/Unbound.cshtml"
 WriteAttributeValue("", 48107, "orShim", 48107, 6, true);
 #line 562 "Views/Products/Unbound.cshtml"
-WriteAttributeValue(" ", 48113, subroundry.AdHeadingHelp, 48114, 55, false);
+WriteAttributeValue(" ", 48113, subRow.AdHeadingHelp, 48114, 55, false);
 
 #line default
 #line hidden
@@ -2052,7 +2052,7 @@ WriteAttributeValue(" ", 48113, subroundry.AdHeadingHelp, 48114, 55, false);
                                                                                                           // The help marker appears only when ListAdHelpOne is
                                                                                                           // set, and it always opens the fixed key
                                                                                                           // 'SrsListWhatsThis-21'.
-                                                                                                          if (subroundry.ListAdHelpOne != null)
+                                                                                                          if (subRow.ListAdHelpOne != null)
                                             {
 
 #line default
