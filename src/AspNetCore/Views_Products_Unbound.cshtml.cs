@@ -484,7 +484,7 @@ WriteAttributeValue("", 9262, (cat.UnbCategoryId + "~" + cat.UnbCategory), 9262,
             EndContext();
             BeginWriteAttribute("class", "=\"", 9428, "\"", 9464, 1);
 #line 87 "Views/Products/Unbound.cshtml"
-WriteAttributeValue("", 9434, "\"hasNotes\"".Length > 11, 9434, 30, false);
+WriteAttributeValue("", 9434, false, 9434, 30, false);
 
 #line default
 #line hidden
