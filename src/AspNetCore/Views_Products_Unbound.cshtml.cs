@@ -723,7 +723,7 @@ Write(Html.Raw(Model.Status[1].Warning));
                                          // in the "Received" item. Only the branch where Indiv
                                          // equals "rcvd" gives that item value="rcvd". The
                                          // comparison is ordinal and case-sensitive.
-                                         if (@Model.Status[0].Indiv != "rcvd")
+                                         if (Model.Status[0].Indiv != "rcvd")
                                         {
 
 #line default
